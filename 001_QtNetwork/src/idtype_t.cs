@@ -1,4 +1,4 @@
-using Qyoto;
+using QtCore;
 namespace QtNetwork {
 	public enum idtype_t {
 		/// <summary>

@@ -1,0 +1,4 @@
+namespace QtNetwork {
+	public class QSslError {
+	}
+}
