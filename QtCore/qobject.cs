@@ -62,7 +62,7 @@ namespace QtCore {
 		/// Raises the signal named by the SmokeMethod attribute of the interface method called,
 		/// through the sender's interceptor, as the On* methods do.
 		/// </summary>
-		public class SignalEmitter : DispatchProxy {
+		private class SignalEmitter : DispatchProxy {
 			internal QObject sender;
 			
 			protected override object Invoke(MethodInfo method, object[] args) {

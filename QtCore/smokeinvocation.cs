@@ -16,16 +16,14 @@ namespace QtCore {
 		}
 		
 		/// <summary>
-		/// args holds type and value in pairs; only the values cross to the native side. An enum
-		/// comes back from there as its number and is returned as returnType.
+		/// args holds type and value in pairs; only the values cross to the native side.
 		/// </summary>
 		public object Invoke(string mungedName, string signature, Type returnType, bool refArgs, object[] args) {
 			object[] values = new object[args.Length / 2];
 			for (int i = 0; i < values.Length; i++) {
 				values[i] = args[2 * i + 1];
 			}
-			object result = QtNative.Library.Call(className, instance, signature, values);
-			return result != null && returnType.IsEnum ? Enum.ToObject(returnType, result) : result;
+			return QtNative.Library.Call(className, instance, signature, values);
 		}
 	}
 }
