@@ -12,7 +12,11 @@ namespace QtNative {
 		private object parent, request, url, sslConfiguration, ignoredSslErrors;
 		private int operation, error;
 		private string errorString;
-		private bool finished, closed, ignoreSslErrors;
+		private bool finished;
+		// Kept as Qt keeps them, though no call here reads them back.
+#pragma warning disable CS0414
+		private bool closed, ignoreSslErrors;
+#pragma warning restore CS0414
 		private long readBufferSize;
 		// Known headers and attributes, by their enum values: two enum types, so never the same key.
 		private Dictionary<object, object> values = new Dictionary<object, object>();
