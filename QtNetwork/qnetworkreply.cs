@@ -48,15 +48,15 @@ namespace QtNetwork {
 			// itself. Its Target is cast to QObject, so the handler must be an instance method of
 			// a QObject-derived object. The slot string is the method name plus "()", so the name
 			// must match a slot the target exposes.
-			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("metaDataChanged()"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "()")); }
+			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("metaDataChanged()"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "()")); }
 			// Removal rebuilds the same signal and slot strings from the delegate. Only a handler
 			// added with the same target and method name is disconnected.
-			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("metaDataChanged()"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "()")); }
+			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("metaDataChanged()"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "()")); }
 		}
 		
 		public event QtCore.Slot Finished {
-			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("finished()"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "()")); }
-			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("finished()"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "()")); }
+			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("finished()"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "()")); }
+			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("finished()"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "()")); }
 		}
 		
 		/// <summary>
@@ -65,27 +65,27 @@ namespace QtNetwork {
 		/// cannot pair them.
 		/// </summary>
 		public event QtCore.Slot<QNetworkReply.NetworkError> Error {
-			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("error(QNetworkReply::NetworkError)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(QNetworkReply::NetworkError)")); }
-			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("error(QNetworkReply::NetworkError)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(QNetworkReply::NetworkError)")); }
+			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("error(QNetworkReply::NetworkError)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(QNetworkReply::NetworkError)")); }
+			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("error(QNetworkReply::NetworkError)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(QNetworkReply::NetworkError)")); }
 		}
 		
 		public event QtCore.Slot<System.Collections.Generic.List<QSslError>> SslErrors {
 			// The Qt type name in the slot string must match the signal's argument list exactly,
 			// here QList<QSslError>. A mismatch leaves the handler unconnected.
-			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("sslErrors(QList<QSslError>)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(QList<QSslError>)")); }
-			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("sslErrors(QList<QSslError>)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(QList<QSslError>)")); }
+			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("sslErrors(QList<QSslError>)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(QList<QSslError>)")); }
+			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("sslErrors(QList<QSslError>)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(QList<QSslError>)")); }
 		}
 		
 		public event QtCore.Slot<long, long> UploadProgress {
 			// Both arguments are qint64 in the signal and slot strings, mapped to long in the
 			// handler. A handler with other parameter types will not match.
-			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("uploadProgress(qint64,qint64)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(qint64,qint64)")); }
-			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("uploadProgress(qint64,qint64)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(qint64,qint64)")); }
+			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("uploadProgress(qint64,qint64)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(qint64,qint64)")); }
+			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("uploadProgress(qint64,qint64)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(qint64,qint64)")); }
 		}
 		
 		public event QtCore.Slot<long, long> DownloadProgress {
-			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("downloadProgress(qint64,qint64)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(qint64,qint64)")); }
-			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("downloadProgress(qint64,qint64)"), (QtCore.QObject) ((Delegate) value).Target, QtCore.Qt.SLOT(((Delegate) value).Method.Name + "(qint64,qint64)")); }
+			add { QtCore.QObject.Connect(this, QtCore.Qt.SIGNAL("downloadProgress(qint64,qint64)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(qint64,qint64)")); }
+			remove { QtCore.QObject.Disconnect(this, QtCore.Qt.SIGNAL("downloadProgress(qint64,qint64)"), (QtCore.QObject) value.Target, QtCore.Qt.SLOT(value.Method.Name + "(qint64,qint64)")); }
 		}
 		
 		public virtual long ReadBufferSize {
